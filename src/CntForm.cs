@@ -160,13 +160,13 @@ namespace MatrixWizard
         /// <summary>
         /// CalcMaxKombinazii
         /// </summary>
-        /// версия 1.0.0.2
+        /// версия 1.0.0.3
         private void CalcMaxKombinazii()
         {
             if (ReversRB.Checked)
             {
-                KombTLabel.Text = Convert.ToString((FinishUpDown.Value - StartUpDown.Value) * 4) + " комбинаций";
-                if ((FinishUpDown.Value - StartUpDown.Value) * 4 > MainForm.iMaxRowError)
+                KombTLabel.Text = Convert.ToString((FinishUpDown.Value - StartUpDown.Value + 1) * 4) + " комбинаций";
+                if ((FinishUpDown.Value - StartUpDown.Value + 1) * 4 > MainForm.iMaxRowError)
                 {
                     KombTLabel.ForeColor = System.Drawing.Color.Red;
                     ErrorProv.SetError(FinishUpDown, "Много комбинаций возможно матрица не будет работать в KAEditor!");
@@ -180,8 +180,8 @@ namespace MatrixWizard
             }
             else
             {
-                KombTLabel.Text = Convert.ToString((FinishUpDown.Value - StartUpDown.Value) * 2) + " комбинаций";
-                if ((FinishUpDown.Value - StartUpDown.Value) * 2 > MainForm.iMaxRowError)
+                KombTLabel.Text = Convert.ToString((FinishUpDown.Value - StartUpDown.Value + 1) * 2) + " комбинаций";
+                if ((FinishUpDown.Value - StartUpDown.Value + 1) * 2 > MainForm.iMaxRowError)
                 {
                     KombTLabel.ForeColor = System.Drawing.Color.Red;
                     ErrorProv.SetError(FinishUpDown, "Много комбинаций возможно матрица не будет работать в KAEditor!");
@@ -207,13 +207,14 @@ namespace MatrixWizard
         /// <summary>
         /// StartUpDown_ValueChanged
         /// </summary>
-        /// версия 1.0.0.2
+        /// версия 1.0.0.3
         private void StartUpDown_ValueChanged(object sender, EventArgs e)
         {
             if (ResetUpDown.Value < StartUpDown.Value) ResetUpDown.Value = StartUpDown.Value;
             if (ResetUpDown.Value > FinishUpDown.Value) ResetUpDown.Value = FinishUpDown.Value;
             if (StartUpDown.Value > FinishUpDown.Value - (decimal)1) StartUpDown.Value = 0;
             if (StartUpDown.Value < 0) StartUpDown.Value = FinishUpDown.Value - (decimal)1;
+            CalcMaxKombinazii();
         }
 
         /// <summary>
