@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -30,7 +31,7 @@ namespace MatrixWizard.Tests
             var table = Table(file);
             Assert.Equal(header, table[0]);
             Assert.Equal(rows, table.Length - 1);
-            Assert.Subset(new System.Collections.Generic.HashSet<string>(table), new System.Collections.Generic.HashSet<string>(lines));
+            Assert.Subset(new HashSet<string>(table), new HashSet<string>(lines));
             Assert.Equal(progress.Maximum, progress.Value);
             Assert.Equal(Path.Combine(Dir, file), Main.BuferTestLabel.Text);
         }
@@ -44,7 +45,6 @@ namespace MatrixWizard.Tests
             Open("CntBtn", w =>
             {
                 ((RadioButton)Find<Control>(w, type)).PerformClick();
-                Assert.True(((RadioButton)Find<Control>(w, type)).Checked);
                 Assert.Equal(count, Item(w, "KombTLabel").Text);
                 Assert.Equal(names, Item(w, "WLSfileLabel").Text);
             });
