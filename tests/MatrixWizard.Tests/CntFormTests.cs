@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -47,22 +46,6 @@ namespace MatrixWizard.Tests
                 ((RadioButton)Find<Control>(w, type)).PerformClick();
                 Assert.Equal(count, Item(w, "KombTLabel").Text);
                 Assert.Equal(names, Item(w, "WLSfileLabel").Text);
-            });
-        }
-
-        [Fact]
-        public void CountAboveMaxRowErrorWarns()
-        {
-            Open("CntBtn", w =>
-            {
-                var finish = Find<NumericUpDown>(w, "FinishUpDown");
-                finish.Value = 251;
-                Assert.Equal("1004 комбинаций", Item(w, "KombTLabel").Text);
-                Assert.Equal(Color.Red, Item(w, "KombTLabel").ForeColor);
-                Assert.StartsWith("Много комбинаций", Error(w, "FinishUpDown"));
-                finish.Value = 250;
-                Assert.Equal(Color.Black, Item(w, "KombTLabel").ForeColor);
-                Assert.Equal("", Error(w, "FinishUpDown"));
             });
         }
 

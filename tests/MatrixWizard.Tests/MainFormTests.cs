@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -46,6 +47,24 @@ namespace MatrixWizard.Tests
                 Assert.True(label.Available);
                 DoubleClick(w);
                 Assert.False(label.Available);
+            });
+        }
+
+        [Theory]
+        [InlineData("CntBtn", "FinishUpDown", 251, "1004 комбинаций", 250)]
+        [InlineData("PutiBtn", "MaxUpDown", 32, "1024 комбинаций.", 31)]
+        public void CountAboveMaxRowErrorWarns(string button, string control, int above, string count, int below)
+        {
+            Open(button, w =>
+            {
+                var upDown = Find<NumericUpDown>(w, control);
+                upDown.Value = above;
+                Assert.Equal(count, Item(w, "KombTLabel").Text);
+                Assert.Equal(Color.Red, Item(w, "KombTLabel").ForeColor);
+                Assert.StartsWith("Много комбинаций", Error(w, control));
+                upDown.Value = below;
+                Assert.Equal(Color.Black, Item(w, "KombTLabel").ForeColor);
+                Assert.Equal("", Error(w, control));
             });
         }
     }

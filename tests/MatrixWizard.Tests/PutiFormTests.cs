@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -31,27 +30,11 @@ namespace MatrixWizard.Tests
         }
 
         [Fact]
-        public void CellsSetCountAndWarn()
-        {
-            Open("PutiBtn", w =>
-            {
-                var cells = Find<NumericUpDown>(w, "MaxUpDown");
-                Assert.Equal("100 комбинаций.", Item(w, "KombTLabel").Text);
-                cells.Value = 32;
-                Assert.Equal("1024 комбинаций.", Item(w, "KombTLabel").Text);
-                Assert.Equal(Color.Red, Item(w, "KombTLabel").ForeColor);
-                Assert.StartsWith("Много комбинаций", Error(w, "MaxUpDown"));
-                cells.Value = 31;
-                Assert.Equal(Color.Black, Item(w, "KombTLabel").ForeColor);
-                Assert.Equal("", Error(w, "MaxUpDown"));
-            });
-        }
-
-        [Fact]
         public void BrakingSwitchesFileNames()
         {
             Open("PutiBtn", w =>
             {
+                Assert.Equal("100 комбинаций.", Item(w, "KombTLabel").Text);
                 Assert.Equal("PoPutiBase16.wlsGenPuti.mwt", Item(w, "WLSfileLabel").Text);
                 Find<CheckBox>(w, "TormCheckBox").Checked = true;
                 Assert.Equal("PoPutiTormBase16.wlsGenPutiTorm.mwt", Item(w, "WLSfileLabel").Text);
