@@ -237,7 +237,7 @@ namespace MatrixWizard
             this.CanselBtn.Text = "Отмена";
             this.toolTip1.SetToolTip(this.CanselBtn, "Отмена");
             this.CanselBtn.UseVisualStyleBackColor = true;
-            this.CanselBtn.Click += new System.EventHandler(this.button1_Click);
+            this.CanselBtn.Click += new System.EventHandler(this.CanselBtn_Click);
             // 
             // GenBtn
             // 
@@ -271,7 +271,7 @@ namespace MatrixWizard
             this.ShemePicBox.TabIndex = 4;
             this.ShemePicBox.TabStop = false;
             this.toolTip1.SetToolTip(this.ShemePicBox, "Двойное нажатие сохраняет схему");
-            this.ShemePicBox.DoubleClick += new System.EventHandler(this.pictureBox1_Click);
+            this.ShemePicBox.DoubleClick += new System.EventHandler(this.ShemePicBox_DoubleClick);
             // 
             // statusStrip1
             // 
@@ -331,7 +331,7 @@ namespace MatrixWizard
             this.MaximizeBox = false;
             this.Name = "CntForm";
             this.Text = "Мастер счетчиков.";
-            this.DoubleClick += new System.EventHandler(this.DudleClk_Form);
+            this.DoubleClick += new System.EventHandler(this.CntForm_DoubleClick);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.groupBox2.ResumeLayout(false);

@@ -33,19 +33,19 @@ namespace MatrixWizard
         }
 
         /// <summary>
-        /// button1_Click
+        /// CanselBtn_Click
         /// </summary>
         /// версия 1.0.0.0
-        private void button1_Click(object sender, EventArgs e)
+        private void CanselBtn_Click(object sender, EventArgs e)
         {
             Close();
         }
 
         /// <summary>
-        /// pictureBox1_Click
+        /// ShemePicBox_DoubleClick
         /// </summary>
         /// версия 1.0.0.0
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void ShemePicBox_DoubleClick(object sender, EventArgs e)
         {
             if (ReversRB.Checked) Properties.Resources.RevCntSchem.Save("РеверсивныйСчетчик_Схема.jpg");
             else Properties.Resources.PrCntSchem.Save("ПрямойСчетчик_Схема.jpg");
@@ -258,7 +258,7 @@ namespace MatrixWizard
         }
 
         //События формы
-        private void DudleClk_Form(object sender, EventArgs e)
+        private void CntForm_DoubleClick(object sender, EventArgs e)
         {
             if (WLSfileLabel.Visible) WLSfileLabel.Visible = false;
             else WLSfileLabel.Visible = true;
