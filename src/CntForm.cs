@@ -212,8 +212,8 @@ namespace MatrixWizard
         {
             if (ResetUpDown.Value < StartUpDown.Value) ResetUpDown.Value = StartUpDown.Value;
             if (ResetUpDown.Value > FinishUpDown.Value) ResetUpDown.Value = FinishUpDown.Value;
-            if (StartUpDown.Value > FinishUpDown.Value - (decimal)1) StartUpDown.Value = 0;
-            if (StartUpDown.Value < 0) StartUpDown.Value = FinishUpDown.Value - (decimal)1;
+            if (StartUpDown.Value > FinishUpDown.Value - 1) StartUpDown.Value = 0;
+            if (StartUpDown.Value < 0) StartUpDown.Value = FinishUpDown.Value - 1;
             CalcMaxKombinazii();
         }
 
@@ -225,7 +225,7 @@ namespace MatrixWizard
         {
             if (ResetUpDown.Value < StartUpDown.Value) ResetUpDown.Value = StartUpDown.Value;
             if (ResetUpDown.Value > FinishUpDown.Value) ResetUpDown.Value = FinishUpDown.Value;
-            if (StartUpDown.Value >= FinishUpDown.Value) StartUpDown.Value = FinishUpDown.Value-(decimal)1;
+            if (StartUpDown.Value >= FinishUpDown.Value) StartUpDown.Value = FinishUpDown.Value-1;
             CalcMaxKombinazii();
         }
 
