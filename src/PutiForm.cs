@@ -12,7 +12,7 @@ namespace MatrixWizard
         private IContainer components;
         private string BaseWLSfile = "PoPutiBase16.wls";
         private Button AbbortBut;
-        private PictureBox PictureBox;
+        private PictureBox KrygPictureBox;
         private ToolStripProgressBar ProgressBar;
         private ToolStripStatusLabel toolStripStatusLabel1;
         private ToolTip toolTip1;
@@ -195,14 +195,14 @@ namespace MatrixWizard
         {
             if (TormCheckBox.Checked == true)
             {
-                PictureBox.Image = Resources.PoPutiTormSchem;
+                KrygPictureBox.Image = Resources.PoPutiTormSchem;
                 BaseWLSfile = "PoPutiTormBase16.wls";
                 MWFileName = "GenPutiTorm.mwt";
                 WLSfileLabel.Text = BaseWLSfile + MWFileName;
             }
             else
             {
-                PictureBox.Image = Resources.PoPutiSchem;
+                KrygPictureBox.Image = Resources.PoPutiSchem;
                 BaseWLSfile = "PoPutiBase16.wls";
                 MWFileName = "GenPuti.mwt";
                 WLSfileLabel.Text = BaseWLSfile + MWFileName;
@@ -226,7 +226,7 @@ namespace MatrixWizard
             this.AbbortBut = new System.Windows.Forms.Button();
             this.MaxUpDown = new System.Windows.Forms.NumericUpDown();
             this.GenButton = new System.Windows.Forms.Button();
-            this.PictureBox = new System.Windows.Forms.PictureBox();
+            this.KrygPictureBox = new System.Windows.Forms.PictureBox();
             this.MinUpDown = new System.Windows.Forms.NumericUpDown();
             this.ProgressBar = new System.Windows.Forms.ToolStripProgressBar();
             this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
@@ -240,7 +240,7 @@ namespace MatrixWizard
             this.label1 = new System.Windows.Forms.Label();
             this.ErrorProv = new System.Windows.Forms.ErrorProvider(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.MaxUpDown)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.PictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.KrygPictureBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.MinUpDown)).BeginInit();
             this.statusStrip1.SuspendLayout();
             this.groupBox2.SuspendLayout();
@@ -289,16 +289,16 @@ namespace MatrixWizard
             this.GenButton.UseVisualStyleBackColor = true;
             this.GenButton.Click += new System.EventHandler(this.GenButton_Click);
             // 
-            // PictureBox
+            // KrygPictureBox
             // 
-            this.PictureBox.Image = global::MatrixWizard.Properties.Resources.PoPutiSchem1;
-            this.PictureBox.Location = new System.Drawing.Point(6, 16);
-            this.PictureBox.Name = "PictureBox";
-            this.PictureBox.Size = new System.Drawing.Size(400, 195);
-            this.PictureBox.TabIndex = 0;
-            this.PictureBox.TabStop = false;
-            this.toolTip1.SetToolTip(this.PictureBox, "Двойное нажатие сохраняет схему");
-            this.PictureBox.DoubleClick += new System.EventHandler(this.KrygPictureBox_DoubleClick);
+            this.KrygPictureBox.Image = global::MatrixWizard.Properties.Resources.PoPutiSchem1;
+            this.KrygPictureBox.Location = new System.Drawing.Point(6, 16);
+            this.KrygPictureBox.Name = "KrygPictureBox";
+            this.KrygPictureBox.Size = new System.Drawing.Size(400, 195);
+            this.KrygPictureBox.TabIndex = 0;
+            this.KrygPictureBox.TabStop = false;
+            this.toolTip1.SetToolTip(this.KrygPictureBox, "Двойное нажатие сохраняет схему");
+            this.KrygPictureBox.DoubleClick += new System.EventHandler(this.KrygPictureBox_DoubleClick);
             // 
             // MinUpDown
             // 
@@ -369,7 +369,7 @@ namespace MatrixWizard
             // 
             // groupBox2
             // 
-            this.groupBox2.Controls.Add(this.PictureBox);
+            this.groupBox2.Controls.Add(this.KrygPictureBox);
             this.groupBox2.Location = new System.Drawing.Point(12, 113);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new System.Drawing.Size(412, 217);
@@ -432,7 +432,7 @@ namespace MatrixWizard
             this.Load += new System.EventHandler(this.TormCheckBox_CheckedChanged);
             this.DoubleClick += new System.EventHandler(this.PutiForm_DoubleClick);
             ((System.ComponentModel.ISupportInitialize)(this.MaxUpDown)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.PictureBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.KrygPictureBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.MinUpDown)).EndInit();
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();

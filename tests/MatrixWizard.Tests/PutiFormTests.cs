@@ -49,7 +49,7 @@ namespace MatrixWizard.Tests
             Open("PutiBtn", w =>
             {
                 Find<CheckBox>(w, "TormCheckBox").Checked = torm;
-                DoubleClick(Find<PictureBox>(w, "PictureBox"));
+                DoubleClick(Find<PictureBox>(w, "KrygPictureBox"));
             });
             Assert.True(File.Exists(Path.Combine(Dir, file)));
             Assert.Equal(new[] { "Схема..." }, Messages);
