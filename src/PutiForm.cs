@@ -41,11 +41,6 @@ namespace MatrixWizard
         {
             ProgressBar.Value = 0;
             ProgressBar.Maximum = Convert.ToInt32(MaxUpDown.Value*MaxUpDown.Value);
-            var MWTstring = "";
-            var i = 0;
-            var i1 = 0;
-            var i2 = 0;
-            var iSameN = 0;
             var B_BaseP = 1;
             var B_BaseO = 2;
             var B_BaseB = 4;
@@ -56,21 +51,21 @@ namespace MatrixWizard
             var B_MacroD2 = 32;
             var B_MacroT1 = 64;
             var B_MacroT2 = 128;
-            MWTstring = "I";
+            var MWTstring = "I";
             MWTstring = MWTstring + B_Macro8;
             MWTstring += "/";
             MWTstring += BaseWLSfile;
             MWTstring += "\n";
             File.WriteAllText(MWFileName, MWTstring);
-            for (i = Convert.ToInt32(MinUpDown.Value); i <= MaxUpDown.Value; i++)
+            for (var i = Convert.ToInt32(MinUpDown.Value); i <= MaxUpDown.Value; i++)
             {
-                for (i1 = Convert.ToInt32(MinUpDown.Value); i1 <= MaxUpDown.Value; i1++)
+                for (var i1 = Convert.ToInt32(MinUpDown.Value); i1 <= MaxUpDown.Value; i1++)
                 {
                     ProgressBar.Value++;
                     MWTstring = Convert.ToString(i + (i1 << 8));
                     MWTstring += "=";
-                    iSameN = Convert.ToInt32(MaxUpDown.Value/2);
-                    i2 = i1 - i;
+                    var iSameN = Convert.ToInt32(MaxUpDown.Value/2);
+                    var i2 = i1 - i;
                     if (i1 == i)
                     {
                         MWTstring += Convert.ToString(B_BaseP);
